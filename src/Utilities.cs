@@ -312,6 +312,7 @@ namespace Utility
 
             catch (Exception ex)
             {
+                throw;
             }
 
             return csvData;
@@ -422,6 +423,7 @@ namespace Utility
 
             catch(Exception ex)
             {
+                throw;
             }
 
             return csvData1;

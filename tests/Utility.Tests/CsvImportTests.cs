@@ -45,9 +45,8 @@ namespace Utility.Tests
             Assert.Equal(new[] { "S01|T" }, Rows(table));
             Assert.Null(Utilities.csvToDataTable(WriteCsv("Specification,Arm", "Subject,Arm", "S01,T"), false));
 
-            DataTable empty = Utilities.csvToDataTable(WriteCsv(), true);
-            Assert.Empty(empty.Columns);
-            Assert.Empty(empty.Rows);
+            Assert.Equal("CSV File Appears to be Empty", Assert.Throws<Exception>(() => Utilities.csvToDataTable(WriteCsv(), true)).Message);
+            Assert.Throws<IndexOutOfRangeException>(() => Utilities.csvToDataTable(WriteCsv("Study A,,", "Subject,Period 1,Period 2", "S01,T"), true));
         }
 
         [Fact]
@@ -59,7 +58,8 @@ namespace Utility.Tests
 
             Assert.Equal(new[] { "Subject_No", "Randomization_Code", "Period_1" }, Columns(table));
             Assert.Equal(new[] { "1|R001|T", "2|R002|R" }, Rows(table));
-            Assert.Empty(Utilities.csvDBToDataTable(WriteCsv("Subject,RandomizationCode,Period 1", "1,R001,T"), true).Rows);
+            Assert.Equal("File Is Not Compatible", Assert.Throws<Exception>(() => Utilities.csvDBToDataTable(WriteCsv("Subject,RandomizationCode,Period 1", "1,R001,T"), true)).Message);
+            Assert.Throws<IndexOutOfRangeException>(() => Utilities.csvDBToDataTable(WriteCsv("List,,", "Subject,RandomizationCode,Period 1", "1,R001"), true));
         }
 
         [Fact]
