@@ -15,6 +15,8 @@ using System.Drawing.Imaging;
 using System.Text.RegularExpressions;
 using System.Configuration;
 using System.Text;
+using System.Text.Encodings.Web;
+using System.Text.Json;
 using Winnovative.WnvHtmlConvert;
 
 
@@ -532,25 +534,19 @@ namespace Utility
         public static DataTable ConvertJSONToDataTable(string jsonString)
         {
             DataTable dt = new DataTable();
-            string[] jsonStringArray = Regex.Split(jsonString.Replace("[", "").Replace("]", ""), "},{");
+            JsonElement[] jsonStringArray = JsonSerializer.Deserialize<JsonElement[]>(jsonString);
             List<string> ColumnsName = new List<string>();
-            foreach (string jSA in jsonStringArray)
+            foreach (JsonElement jSA in jsonStringArray)
             {
-                string[] jsonStringData = Regex.Split(jSA.Replace("{", "").Replace("}", ""), ",\"");
-                foreach (string ColumnsNameData in jsonStringData)
+                JsonProperty[] jsonStringData = jSA.EnumerateObject().ToArray();
+                foreach (JsonProperty ColumnsNameData in jsonStringData)
                 {
                     try
                     {
-                        string columnsString = ColumnsNameData;
-                        if (columnsString.ToString().Trim() != "")
+                        string ColumnsNameString = ColumnsNameData.Name;
+                        if (!ColumnsName.Contains(ColumnsNameString))
                         {
-                            int idx = columnsString.IndexOf(":");
-                            string ColumnsNameString = columnsString.Substring(0, idx - 1);
-                            string ColumnsValue = columnsString.Substring(idx + 1);
-                            if (!ColumnsName.Contains(ColumnsNameString))
-                            {
-                                ColumnsName.Add(ColumnsNameString.Replace("\"", ""));
-                            }
+                            ColumnsName.Add(ColumnsNameString);
                         }
                     }
                     catch (Exception ex)
@@ -564,17 +560,16 @@ namespace Utility
             {
                 dt.Columns.Add(AddColumnName);
             }
-            foreach (string jSA in jsonStringArray)
+            foreach (JsonElement jSA in jsonStringArray)
             {
-                string[] RowData = Regex.Split(jSA.Replace("{", "").Replace("}", ""), ",\"");
+                JsonProperty[] RowData = jSA.EnumerateObject().ToArray();
                 DataRow nr = dt.NewRow();
-                foreach (string rowData in RowData)
+                foreach (JsonProperty rowData in RowData)
                 {
                     try
                     {
-                        int idx = rowData.IndexOf(":");
-                        string RowColumns = rowData.Substring(0, idx - 1).Replace("\"", "");
-                        string RowDataString = rowData.Substring(idx + 1).Replace("\"", "");
+                        string RowColumns = rowData.Name;
+                        string RowDataString = rowData.Value.ValueKind == JsonValueKind.String ? rowData.Value.GetString() : rowData.Value.GetRawText();
                         nr[RowColumns] = RowDataString;
                     }
                     catch (Exception ex)
@@ -605,11 +600,11 @@ namespace Utility
                     {
                         if (j < ds.Tables[0].Columns.Count - 1)
                         {
-                            JsonString.Append("\"" + ds.Tables[0].Columns[j].ColumnName.ToString() + "\":" + "\"" + ds.Tables[0].Rows[i][j].ToString() + "\",");
+                            JsonString.Append("\"" + JsonEncodedText.Encode(ds.Tables[0].Columns[j].ColumnName.ToString(), JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\":" + "\"" + JsonEncodedText.Encode(ds.Tables[0].Rows[i][j].ToString(), JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\",");
                         }
                         else if (j == ds.Tables[0].Columns.Count - 1)
                         {
-                            JsonString.Append("\"" + ds.Tables[0].Columns[j].ColumnName.ToString() + "\":" + "\"" + ds.Tables[0].Rows[i][j].ToString() + "\"");
+                            JsonString.Append("\"" + JsonEncodedText.Encode(ds.Tables[0].Columns[j].ColumnName.ToString(), JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\":" + "\"" + JsonEncodedText.Encode(ds.Tables[0].Rows[i][j].ToString(), JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\"");
                         }
                     }
                     /*end Of String*/

@@ -83,11 +83,12 @@ namespace Utility.Tests
             table.Columns.Add("Time");
             table.Rows.Add("Tablet", "10:30");
             table.Rows.Add("Syrup", "");
+            table.Rows.Add("Say \"hi\", [x] {a},{b}", "C:\\dose\nnext");
 
             DataTable back = Utilities.ConvertJSONToDataTable(Utilities.DataTableToJsonObj(table));
 
             Assert.Equal(new[] { "Name", "Time" }, back.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            Assert.Equal(new[] { "Tablet|10:30", "Syrup|" }, back.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]));
+            Assert.Equal(new[] { "Tablet|10:30", "Syrup|", "Say \"hi\", [x] {a},{b}|C:\\dose\nnext" }, back.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]));
             Assert.Null(Utilities.DataTableToJsonObj(table.Clone()));
         }
 
