@@ -120,7 +120,7 @@ namespace Utility
                 {
                     encode = 0;
                 }
-                Passwordascii[count] = Convert.ToInt16(FinalPassword[count]);
+                Passwordascii[count] = Convert.ToInt32(FinalPassword[count]);
 
                 passowrdencode[count] = Passwordascii[count] - (encode + 1);
                 FinalPassword[count] = (char)passowrdencode[count];               

@@ -31,6 +31,7 @@ namespace Utility.Tests
         {
             Assert.Equal("fhfdb", Utilities.EncryptPassword("abcde"));
             Assert.Equal("S3cret pass!", Utilities.DecryptPassword(Utilities.EncryptPassword("S3cret pass!")));
+            Assert.Equal("비밀번호1", Utilities.DecryptPassword(Utilities.EncryptPassword("비밀번호1")));
         }
 
         [Fact]
