@@ -62,6 +62,7 @@ namespace Utility.Tests
             Assert.Equal("Tablet", item.Name);
             Assert.Equal(7, item.Quantity);
             Assert.Equal(0m, item.Price);
+            Assert.Equal(7, Assert.Single(table.DataTableToList<NullableItem>()).Quantity);
         }
 
         [Fact]
