@@ -34,7 +34,7 @@ namespace Utility
         }
 
         public const string strServerOffset = " IST (+5:30 GMT)";
-        public const string strServerOffset_EST = " EST (+5:30 GMT)";
+        public const string strServerOffset_EST = " EST (-5:00 GMT)";
 
         public const string IndiaStandardTime = "India Standard Time";
         public const string EasternStandardTime = "Eastern Standard Time";
