@@ -321,8 +321,7 @@ namespace Utility
         }
         public static DataTable csvToDataTable(string file, bool isRowOneHeader)
         {
-            DataTable csvData = null;
-            DataTable csvData1 = new DataTable();
+            DataTable csvData = new DataTable();
             string[] lines;
             lines = System.IO.File.ReadAllLines(file);
             try
@@ -367,7 +366,7 @@ namespace Utility
                     for (int i = 0; i <= headers.Length - 1; i++)
                     {
                         headers[i] = headers[i].Replace(" ", "_");
-                        csvData1.Columns.Add(headers[i], typeof(string));
+                        csvData.Columns.Add(headers[i], typeof(string));
                     }
                 }
                 else
@@ -387,7 +386,7 @@ namespace Utility
                     headers = System.Text.RegularExpressions.Regex.Split(lines[0], ",");
                     for (int i = 0; i <= headers.Length - 1; i++)
                     {
-                        csvData1.Columns.Add("col" + (i + 1).ToString(), typeof(string));
+                        csvData.Columns.Add("col" + (i + 1).ToString(), typeof(string));
                     }
                 }
 
@@ -395,7 +394,7 @@ namespace Utility
                 for (int i = index; i <= lines.Length - 1; i++)
                 {
                     
-                    DataRow dr = csvData1.NewRow();
+                    DataRow dr = csvData.NewRow();
                     bool flag = false;
                     for (int j = 0; j <= headers.Length - 1; j++)
                     {
@@ -416,7 +415,7 @@ namespace Utility
                     {
                         if (!String.IsNullOrEmpty(Convert.ToString(lines[i]).Trim()))
                         {
-                            csvData1.Rows.Add(dr);
+                            csvData.Rows.Add(dr);
                         }
                     }
                     
@@ -428,13 +427,12 @@ namespace Utility
                 throw;
             }
 
-            return csvData1;
+            return csvData;
         }
 
         public static DataTable csvToDataTableForClinicalTrail(string file, bool isRowOneHeader)
         {
-            DataTable csvData = null;
-            DataTable csvData1 = new DataTable();
+            DataTable csvData = new DataTable();
             string[] lines;
             lines = System.IO.File.ReadAllLines(file);
             try
@@ -479,7 +477,7 @@ namespace Utility
                     for (int i = 0; i <= headers.Length - 1; i++)
                     {
                         headers[i] = headers[i].Replace(" ", "_");
-                        csvData1.Columns.Add(headers[i], typeof(string));
+                        csvData.Columns.Add(headers[i], typeof(string));
                     }
                 }
                 else
@@ -487,7 +485,7 @@ namespace Utility
                     headers = System.Text.RegularExpressions.Regex.Split(lines[0], ",");
                     for (int i = 0; i <= headers.Length - 1; i++)
                     {
-                        csvData1.Columns.Add("col" + (i + 1).ToString(), typeof(string));
+                        csvData.Columns.Add("col" + (i + 1).ToString(), typeof(string));
                     }
                 }
 
@@ -495,7 +493,7 @@ namespace Utility
                 for (int i = index; i <= lines.Length - 1; i++)
                 {
                     
-                    DataRow dr = csvData1.NewRow();
+                    DataRow dr = csvData.NewRow();
                     bool flag = false;
                     for (int j = 0; j <= headers.Length - 1; j++)
                     {
@@ -515,7 +513,7 @@ namespace Utility
                     {
                         if (!String.IsNullOrEmpty(Convert.ToString(lines[i]).Trim()))
                         {
-                            csvData1.Rows.Add(dr);
+                            csvData.Rows.Add(dr);
                         }
                     }
                     
@@ -527,7 +525,7 @@ namespace Utility
                 throw new Exception("File Is Not Compatible");
             }
 
-            return csvData1;
+            return csvData;
         }
 
         //json to datatable
@@ -651,12 +649,9 @@ namespace Utility
             int colCount = 0;
 
             DataTable newtable = new DataTable();
-            string columnName = string.Empty;
-            string colnamess = string.Empty;
             string tempColName = string.Empty;
             string fixedColNames = string.Empty;
             int fixedCnt = 0;
-            int count = 0;
             string breakString = string.Empty;
             bool resetPageBreak = false;
 
@@ -725,7 +720,6 @@ namespace Utility
             {
                 if (!string.IsNullOrEmpty(arr))
                 {
-                    count = 0;
                     newtable.Reset();
                     newtable = targetTable.DefaultView.ToTable(false, arr.Split(','));
 
@@ -817,7 +811,6 @@ namespace Utility
         {
 
             PdfConverter pd = new PdfConverter();
-            HtmlToPdfArea hpa = null;
             try
             {
 
@@ -881,8 +874,6 @@ namespace Utility
         public static string ConvertToHTMLFileforExcel(DataTable targetTable, string companyname, string profile, string username, string ModuleName)
         {
             string newss = string.Empty;
-            DataTable newtable = new DataTable();
-            string columnName = string.Empty;
 
 
             if (targetTable == null)
