@@ -49,7 +49,7 @@ namespace Utility
         {
             int PasswordLength = password.Length;
             string[] Password = new string[PasswordLength + 1];
-            Password[0] = password.ToString();
+            Password[0] = password;
             char[] PasswordChar = new char[PasswordLength + 1];
             Int16 count = 0;
             int[] Passwordascii = new int[PasswordLength + 1];
@@ -101,7 +101,7 @@ namespace Utility
             int passwordLength = revpassword.Length;
             string password=string.Empty;
 
-            password = reversedPassword.ToString();
+            password = reversedPassword;
             char[] FinalPassword= new char[passwordLength];
             int count;
             int[] Passwordascii = new int[passwordLength];
@@ -224,7 +224,7 @@ namespace Utility
                     throw new Exception("CSV File Appears to be Empty");
                 }
 
-                if (Convert.ToString(lines[0]).ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
+                if (lines[0].ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
                 {
                     throw new Exception("File Is Not Compatible");
                 }
@@ -265,7 +265,7 @@ namespace Utility
                 {
                     for (int i = 0; i <= lines.Length - 1; i++)
                     {
-                        if (Convert.ToString(lines[i]).ToUpper().Contains("SPECIFICATION") & Convert.ToString(lines[i]).ToUpper().Contains("TREATMENT"))
+                        if (lines[i].ToUpper().Contains("SPECIFICATION") & lines[i].ToUpper().Contains("TREATMENT"))
                         {
                             break;
                         }
@@ -289,7 +289,7 @@ namespace Utility
                     for (int j = 0; j <= headers.Length - 1; j++)
                     {
 
-                        if (lines[i].Contains(",") && lines[i].ToUpper().Contains("SUBJECT") & Convert.ToString(lines[i].ToUpper()).Replace("\"", "").Contains("RANDOMIZATIONCODE"))
+                        if (lines[i].Contains(",") && lines[i].ToUpper().Contains("SUBJECT") & lines[i].ToUpper().Replace("\"", "").Contains("RANDOMIZATIONCODE"))
                         {
                             isSubHeader = false;
                             flag = true;
@@ -303,7 +303,7 @@ namespace Utility
                     }
                     if (!isSubHeader & !flag)
                     {
-                        if (!String.IsNullOrEmpty(Convert.ToString(lines[i]).Trim()))
+                        if (!String.IsNullOrEmpty(lines[i].Trim()))
                         {
                             csvData.Rows.Add(dr);
                         }
@@ -331,7 +331,7 @@ namespace Utility
                     throw new Exception("CSV File Appears to be Empty");
                 }
 
-                if (Convert.ToString(lines[0]).ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
+                if (lines[0].ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
                 {
                     throw new Exception("File Is Not Compatible");
                 }
@@ -373,7 +373,7 @@ namespace Utility
                 {
                     for (int i = 0; i <= lines.Length - 1; i++)
                     {
-                        if (Convert.ToString(lines[i]).ToUpper().Contains("SPECIFICATION") & Convert.ToString(lines[i]).ToUpper().Contains("TREATMENT"))
+                        if (lines[i].ToUpper().Contains("SPECIFICATION") & lines[i].ToUpper().Contains("TREATMENT"))
                         {
                             break;
                         }
@@ -413,7 +413,7 @@ namespace Utility
                     }
                     if (!isSubHeader & !flag)
                     {
-                        if (!String.IsNullOrEmpty(Convert.ToString(lines[i]).Trim()))
+                        if (!String.IsNullOrEmpty(lines[i].Trim()))
                         {
                             csvData.Rows.Add(dr);
                         }
@@ -442,7 +442,7 @@ namespace Utility
                     throw new Exception("CSV File Appears to be Empty");
                 }
 
-                if (Convert.ToString(lines[0]).ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
+                if (lines[0].ToUpper().Trim().Contains("RANDOMIZATIONCODE"))
                 {
                     throw new Exception("File Is Not Compatible");
                 }
@@ -511,7 +511,7 @@ namespace Utility
                     }
                     if (!isBlankLineAvailable & !flag)
                     {
-                        if (!String.IsNullOrEmpty(Convert.ToString(lines[i]).Trim()))
+                        if (!String.IsNullOrEmpty(lines[i].Trim()))
                         {
                             csvData.Rows.Add(dr);
                         }
@@ -598,11 +598,11 @@ namespace Utility
                     {
                         if (j < ds.Tables[0].Columns.Count - 1)
                         {
-                            JsonString.Append("\"" + JsonEncodedText.Encode(ds.Tables[0].Columns[j].ColumnName.ToString(), JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\":" + "\"" + JsonEncodedText.Encode(ds.Tables[0].Rows[i][j].ToString(), JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\",");
+                            JsonString.Append("\"" + JsonEncodedText.Encode(ds.Tables[0].Columns[j].ColumnName, JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\":" + "\"" + JsonEncodedText.Encode(ds.Tables[0].Rows[i][j].ToString(), JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\",");
                         }
                         else if (j == ds.Tables[0].Columns.Count - 1)
                         {
-                            JsonString.Append("\"" + JsonEncodedText.Encode(ds.Tables[0].Columns[j].ColumnName.ToString(), JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\":" + "\"" + JsonEncodedText.Encode(ds.Tables[0].Rows[i][j].ToString(), JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\"");
+                            JsonString.Append("\"" + JsonEncodedText.Encode(ds.Tables[0].Columns[j].ColumnName, JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\":" + "\"" + JsonEncodedText.Encode(ds.Tables[0].Rows[i][j].ToString(), JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\"");
                         }
                     }
                     /*end Of String*/
@@ -866,7 +866,7 @@ namespace Utility
         public static void AddHeader(PdfConverter PdfConverter, string PDFHeaderHTML)
         {
             HtmlToPdfArea headerArea = new HtmlToPdfArea(PDFHeaderHTML, null);
-            headerArea.StretchToFit = true; ;
+            headerArea.StretchToFit = true;
             PdfConverter.PdfHeaderOptions.AddHtmlToPdfArea(headerArea);
         }
 
