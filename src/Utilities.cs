@@ -48,17 +48,13 @@ namespace Utility
         public static string EncryptPassword(string password)
         {
             int PasswordLength = password.Length;
-            string[] Password = new string[PasswordLength + 1];
-            Password[0] = password;
             char[] PasswordChar = new char[PasswordLength + 1];
             Int16 count = 0;
             int[] Passwordascii = new int[PasswordLength + 1];
             int[] passowrdencode = new int[PasswordLength + 1];
             string EncoderString = string.Empty;
-            string PassloweString = string.Empty;
-            string ReverPassString = string.Empty;
             int encode = 0;
-            PasswordChar = Password[0].ToCharArray();
+            PasswordChar = password.ToCharArray();
             for (count = 0; count <= PasswordLength - 1; count++)
             {
                 if (encode == 4)
@@ -71,9 +67,7 @@ namespace Utility
                 EncoderString = EncoderString + PasswordChar[count];
                 encode = encode + 1;
             }
-            PassloweString = EncoderString;
-            ReverPassString = ReversePassword(PassloweString);
-            return ReverPassString;
+            return ReversePassword(EncoderString);
         }
 
         public static string ReversePassword(string Password)
@@ -82,7 +76,6 @@ namespace Utility
             char[] chararray = Password.ToCharArray();
             int count;
             string s = string.Empty;
-            string reverdePassString = string.Empty;
             int j = stringlength - 1;
             char[] myarray = new char[System.UInt16.MaxValue];
             for (count = 0; count <= j; count++)
@@ -90,8 +83,7 @@ namespace Utility
                 myarray[count] = chararray[j - count];
                 s = s + myarray[count];
             }
-            reverdePassString = s;
-            return reverdePassString;
+            return s;
         }
         
 
@@ -99,21 +91,17 @@ namespace Utility
         {
             string reversedPassword=ReversePassword(revpassword);
             int passwordLength = revpassword.Length;
-            string password=string.Empty;
-
-            password = reversedPassword;
             char[] FinalPassword= new char[passwordLength];
             int count;
             int[] Passwordascii = new int[passwordLength];
             int[] passowrdencode = new int[passwordLength];
             string DecoderString = string.Empty;
-            string decryptPassword = string.Empty;
             int encode = 0;
 
             // Logic 
             // passowrd encoded data - (decode+1)
 
-            FinalPassword = password.ToCharArray();
+            FinalPassword = reversedPassword.ToCharArray();
             for (count = 0; count <= passwordLength - 1; count++)
             {
                 if (encode == 4)
@@ -127,8 +115,7 @@ namespace Utility
                 DecoderString = DecoderString + FinalPassword[count];
                 encode = encode + 1;
             }
-            decryptPassword = DecoderString;
-            return decryptPassword;
+            return DecoderString;
         }
 
         #endregion
@@ -631,8 +618,7 @@ namespace Utility
         {
             double rtnValue;
 
-            bool inumeric = double.TryParse(Convert.ToString(Expression),System.Globalization.NumberStyles.Any,System.Globalization.NumberFormatInfo.InvariantInfo,out rtnValue);
-            return inumeric;
+            return double.TryParse(Convert.ToString(Expression),System.Globalization.NumberStyles.Any,System.Globalization.NumberFormatInfo.InvariantInfo,out rtnValue);
         }
 
         /// <summary>
@@ -761,9 +747,7 @@ namespace Utility
             }
             scriptBuilder.Append("</body>");
             scriptBuilder.Append("</html>");
-            newss = scriptBuilder.ToString();
-
-            return newss;
+            return scriptBuilder.ToString();
         }
 
         /// <summary>
@@ -873,7 +857,6 @@ namespace Utility
         
         public static string ConvertToHTMLFileforExcel(DataTable targetTable, string companyname, string profile, string username, string ModuleName)
         {
-            string newss = string.Empty;
 
 
             if (targetTable == null)
@@ -925,12 +908,7 @@ namespace Utility
             scriptBuilder.Append("</table>");
             scriptBuilder.Append("</body>");
             scriptBuilder.Append("</html>");
-            newss = scriptBuilder.ToString();
-
-
-
-
-            return newss; 
+            return scriptBuilder.ToString();
         }
 
         /// <summary>
