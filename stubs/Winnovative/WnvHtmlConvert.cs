@@ -74,7 +74,7 @@ namespace Winnovative.WnvHtmlConvert
         public bool AvoidImageBreak { get; set; }
         public bool AvoidTextBreak { get; set; }
         public bool TruncateOutOfBoundsText { get; set; }
-        // Kept as given; the stand-in checks no key.
+        // Only stored; the stand-in checks no key.
         public string LicenseKey { get; set; }
         public bool OptimizePdfPageBreaks { get; set; }
         public PdfDocumentOptions PdfDocumentOptions { get; } = new PdfDocumentOptions();
